@@ -30,7 +30,7 @@ foreach (var arg in args)
 	while (label.activeSelf)
 	{
 		label.SendMessage("Update");
-		Console.WriteLine($"+{text.text} at {plus.transform.position.x}, score {PlayerController.Instance.Score}");
+		Console.WriteLine($"+{text.text} at {plus.transform.position.x}, depth {plus.transform.position.z}, score {PlayerController.Instance.Score}");
 		Time.timeSinceLevelLoad += 0.25f;
 	}
 }

@@ -40,7 +40,7 @@ public class PlusScore : MonoBehaviour {
 		float elap = Time.timeSinceLevelLoad - startTime;
 		if (elap < timeCount) {
 			// Fraction of the glide done, e.g. 0.25 s elapsed gives 0.5, so halfway.
-			GetComponent<RectTransform>().position = Vector2.Lerp (StartPosition, Dest, elap / timeCount);
+			GetComponent<RectTransform>().position = Vector3.Lerp (StartPosition, Dest, elap / timeCount);
 		} else {
 			// Runs once, because deactivating stops further Update calls.
 			PlayerController.Instance.AddScore(Score);

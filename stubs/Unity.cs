@@ -10,11 +10,7 @@ namespace UnityEngine
 	{
 		public static Vector3 one => new(1, 1, 1);
 		public static Vector3 operator *(Vector3 v, float f) => new(v.x * f, v.y * f, v.z * f);
-	}
-
-	public static class Vector2
-	{
-		public static Vector3 Lerp(Vector3 a, Vector3 b, float t) => new(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, 0);
+		public static Vector3 Lerp(Vector3 a, Vector3 b, float t) => new(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
 	}
 
 	public static class Time { public static float timeSinceLevelLoad; }
