@@ -9,7 +9,7 @@ public class PlusScore : MonoBehaviour {
 	
 	private Vector3 Dest;
 	private float startTime;
-	private float timeCount = 0.5f;
+	private float duration = 0.5f;
 	
 	void Awake()
 	{
@@ -38,9 +38,9 @@ public class PlusScore : MonoBehaviour {
 	void Update () 
 	{
 		float elap = Time.timeSinceLevelLoad - startTime;
-		if (elap < timeCount) {
+		if (elap < duration) {
 			// Fraction of the glide done, e.g. 0.25 s elapsed gives 0.5, so halfway.
-			GetComponent<RectTransform>().position = Vector3.Lerp (StartPosition, Dest, elap / timeCount);
+			GetComponent<RectTransform>().position = Vector3.Lerp (StartPosition, Dest, elap / duration);
 		} else {
 			// Runs once, because deactivating stops further Update calls.
 			PlayerController.Instance.AddScore(Score);
